@@ -1284,4 +1284,86 @@ namespace AxWELREFEN
             }
         }
     }
+    
+    public delegate void IJYBKeyBoardEvents_OnKeyPressEventHandler(object sender, IJYBKeyBoardEvents_OnKeyPressEvent e);
+    
+    /// <summary>
+    /// The key arrives from the component by reference. Handlers may change this field, and the
+    /// multicaster hands the final value back to the component.
+    /// </summary>
+    public class IJYBKeyBoardEvents_OnKeyPressEvent
+    {
+        public short key;
+        
+        public IJYBKeyBoardEvents_OnKeyPressEvent(short key)
+        {
+            this.key = key;
+        }
+    }
+    
+    /// <summary>
+    /// The sink that CreateSink advises on the component. Each component event is forwarded to
+    /// the control's matching RaiseOnOn method, with the control as sender.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    public class AxTALREDORKeyBoardEventMulticaster : WELREFEN.IJYBKeyBoardEvents
+    {
+        private AxTALREDORKeyBoard parent;
+        
+        public AxTALREDORKeyBoardEventMulticaster(AxTALREDORKeyBoard parent)
+        {
+            this.parent = parent;
+        }
+        
+        public virtual void OnActivate()
+        {
+            System.EventArgs onActivateEvent = new System.EventArgs();
+            this.parent.RaiseOnOnActivate(this.parent, onActivateEvent);
+        }
+        
+        public virtual void OnClick()
+        {
+            System.EventArgs onClickEvent = new System.EventArgs();
+            this.parent.RaiseOnOnClick(this.parent, onClickEvent);
+        }
+        
+        public virtual void OnCreate()
+        {
+            System.EventArgs onCreateEvent = new System.EventArgs();
+            this.parent.RaiseOnOnCreate(this.parent, onCreateEvent);
+        }
+        
+        public virtual void OnDblClick()
+        {
+            System.EventArgs onDblClickEvent = new System.EventArgs();
+            this.parent.RaiseOnOnDblClick(this.parent, onDblClickEvent);
+        }
+        
+        public virtual void OnDestroy()
+        {
+            System.EventArgs onDestroyEvent = new System.EventArgs();
+            this.parent.RaiseOnOnDestroy(this.parent, onDestroyEvent);
+        }
+        
+        public virtual void OnDeactivate()
+        {
+            System.EventArgs onDeactivateEvent = new System.EventArgs();
+            this.parent.RaiseOnOnDeactivate(this.parent, onDeactivateEvent);
+        }
+        
+        public virtual void OnKeyPress(ref short key)
+        {
+            IJYBKeyBoardEvents_OnKeyPressEvent onKeyPressEvent = new IJYBKeyBoardEvents_OnKeyPressEvent(key);
+            this.parent.RaiseOnOnKeyPress(this.parent, onKeyPressEvent);
+            // The handlers share onKeyPressEvent, so the key they leave in it goes back to the
+            // component.
+            key = onKeyPressEvent.key;
+        }
+        
+        public virtual void OnPaint()
+        {
+            System.EventArgs onPaintEvent = new System.EventArgs();
+            this.parent.RaiseOnOnPaint(this.parent, onPaintEvent);
+        }
+    }
 }
