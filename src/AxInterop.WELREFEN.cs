@@ -456,8 +456,8 @@ namespace AxWELREFEN
         }
         
         /// <summary>
-        /// DispId -514 is the standard OLE enabled id. Unlike the other properties, this one
-        /// overrides the base control's member instead of adding a renamed one.
+        /// DispId -514 is the standard OLE enabled id. Like Font, this one overrides the base
+        /// control's member instead of adding a renamed one.
         /// </summary>
         [DesignerSerializationVisibilityAttribute(DesignerSerializationVisibility.Hidden)]
         [BrowsableAttribute(false)]
@@ -1317,38 +1317,32 @@ namespace AxWELREFEN
         
         public virtual void OnActivate()
         {
-            System.EventArgs onActivateEvent = new System.EventArgs();
-            this.parent.RaiseOnOnActivate(this.parent, onActivateEvent);
+            this.parent.RaiseOnOnActivate(this.parent, new System.EventArgs());
         }
         
         public virtual void OnClick()
         {
-            System.EventArgs onClickEvent = new System.EventArgs();
-            this.parent.RaiseOnOnClick(this.parent, onClickEvent);
+            this.parent.RaiseOnOnClick(this.parent, new System.EventArgs());
         }
         
         public virtual void OnCreate()
         {
-            System.EventArgs onCreateEvent = new System.EventArgs();
-            this.parent.RaiseOnOnCreate(this.parent, onCreateEvent);
+            this.parent.RaiseOnOnCreate(this.parent, new System.EventArgs());
         }
         
         public virtual void OnDblClick()
         {
-            System.EventArgs onDblClickEvent = new System.EventArgs();
-            this.parent.RaiseOnOnDblClick(this.parent, onDblClickEvent);
+            this.parent.RaiseOnOnDblClick(this.parent, new System.EventArgs());
         }
         
         public virtual void OnDestroy()
         {
-            System.EventArgs onDestroyEvent = new System.EventArgs();
-            this.parent.RaiseOnOnDestroy(this.parent, onDestroyEvent);
+            this.parent.RaiseOnOnDestroy(this.parent, new System.EventArgs());
         }
         
         public virtual void OnDeactivate()
         {
-            System.EventArgs onDeactivateEvent = new System.EventArgs();
-            this.parent.RaiseOnOnDeactivate(this.parent, onDeactivateEvent);
+            this.parent.RaiseOnOnDeactivate(this.parent, new System.EventArgs());
         }
         
         public virtual void OnKeyPress(ref short key)
@@ -1362,8 +1356,7 @@ namespace AxWELREFEN
         
         public virtual void OnPaint()
         {
-            System.EventArgs onPaintEvent = new System.EventArgs();
-            this.parent.RaiseOnOnPaint(this.parent, onPaintEvent);
+            this.parent.RaiseOnOnPaint(this.parent, new System.EventArgs());
         }
     }
 }
