@@ -1,7 +1,6 @@
 // A form with a TextBox and the on-screen keyboard below it: each key the keyboard sends is
 // appended to the TextBox.
 using System;
-using System.ComponentModel;
 using System.Windows.Forms;
 using AxWELREFEN;
 
@@ -14,10 +13,10 @@ static class Program
         var text = new TextBox { Dock = DockStyle.Top };
         var keyboard = new AxTALREDORKeyBoard { Dock = DockStyle.Fill };
 
-        ((ISupportInitialize)keyboard).BeginInit();
+        keyboard.BeginInit();
         form.Controls.Add(keyboard);
         form.Controls.Add(text);
-        ((ISupportInitialize)keyboard).EndInit();
+        keyboard.EndInit();
 
         keyboard.OnKeyPress += (sender, e) => text.AppendText(((char)e.key).ToString());
         form.Load += (sender, e) =>
